@@ -1,0 +1,68 @@
+namespace NotesManager3
+{
+    /// <summary>
+    /// Equality compares the four strings, which all default to "".
+    /// </summary>
+    public class GeneralAddress
+    {
+        public GeneralAddress() {}
+        public GeneralAddress(string country,string secondCountry,string province,string city)
+        {
+            SetGeneralAddress(country,secondCountry,province,city);
+        }
+
+        public override bool Equals(object obj)
+        {
+            // A null obj throws here instead of returning false.
+            if (GetType() == obj.GetType())
+            {
+                GeneralAddress g = (GeneralAddress)obj;
+
+                return (country == g.country && province == g.province &&
+                        city == g.city && secondCountry == g.secondCountry);
+            }
+            else
+                return false;
+        }
+        /// <summary>
+        /// Uses the reference hash, so it doesn't agree with Equals for hashed collections.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            return base.GetHashCode();
+        }
+
+        private string country = "";
+        private string secondCountry = "";
+        private string province = "";
+        private string city = "";
+
+        public string Country
+        {
+            get{return country;}
+        }
+        public string Province
+        {
+            get { return province; }
+        }
+        public string City
+        {
+            get { return city; }
+        }
+        public string SecondCountry
+        {
+            get { return secondCountry; }
+        }
+
+        /// <summary>
+        /// Overwrites all four parts in one call, and null arguments are kept as null.
+        /// </summary>
+        public void SetGeneralAddress(string country, string secondCountry, string province, string city)
+        {
+            this.country = country;
+            this.secondCountry = secondCountry;
+            this.province = province;
+            this.city = city;
+        }
+    }
+}
