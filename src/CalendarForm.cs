@@ -213,7 +213,7 @@ namespace NotesManager3
             {
                 for (int j = 0; j < this.ItemData.Columns.Count; j++)
                 {
-                    if (ControlTypes.CheckNull<object>(this.ItemData.Rows[i].Cells[j].Value).ToString() == day.ToString())
+                    if (ControlTypes.CheckNull(this.ItemData.Rows[i].Cells[j].Value).ToString() == day.ToString())
                     {
                         return new Point(i, j);
                     }

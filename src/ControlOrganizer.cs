@@ -151,7 +151,10 @@ namespace NotesManager3
             if (index >= 0)
             {
                 if (!note.CreateForm && note.IsOpenCard)
-                    this.CloseCard(note);
+                {
+                    this.yellowCards[index].Close();
+                    note.SetIsOpenCard(false);
+                }
                 else
                     this.yellowCards[index].UpdateData(note);
             }

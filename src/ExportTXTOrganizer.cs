@@ -33,30 +33,30 @@ namespace NotesManager3
       file.WriteLine(start + text + stop);
     }
 
-    private void WriteGroup(InformationOrganizer organizer)
+    private void WriteGroup(InformationOrganizer organizer, String addedPrefix = "")
     {
       // Callers pass Group objects only; any other InformationOrganizer fails this cast with an
       // InvalidCastException.
       Group group = (Group)organizer;
-      WriteToFile("<<ColorName>>", group.Color.Name, "<</ColorName>>");
-      WriteToFile("<<InformationGroup>>", group.Information.ToString(), "<</InformationGroup>>");
-      WriteToFile("<<NameGroup>>", group.Name.ToString(), "<</NameGroup>>");
-      WriteToFile("<<Special>>", group.Special.ToString(), "<</Special>>");
+      WriteToFile(addedPrefix + "<<ColorName>>", group.Color.Name, addedPrefix + "<</ColorName>>");
+      WriteToFile(addedPrefix + "<<InformationGroup>>", group.Information.ToString(), addedPrefix + "<</InformationGroup>>");
+      WriteToFile(addedPrefix + "<<NameGroup>>", group.Name.ToString(), addedPrefix + "<</NameGroup>>");
+      WriteToFile(addedPrefix + "<<Special>>", group.Special.ToString(), addedPrefix + "<</Special>>");
     }
 
     private void ExportGroupIems(Organizer.NameOperationOrganizer organizer, Group selectedGroup)
     {
       foreach (Group group in ControlOrganizer.GetGroupOrganizer(organizer))
       {
-        // The filter tests selectedDefaultGroup.Special, not the selectedGroup argument, so when
-        // the default group is special every group is written regardless of the group asked for.
-        if (selectedDefaultGroup.Special || selectedGroup.Name == group.Name)
+        // A special selected group writes every group; otherwise only the group asked for.
+        if (selectedGroup.Special || selectedGroup.Name == group.Name)
         {
           // The opening tag ends in Start and the closing in Stop, unlike the field tags; a reader
-          // must match this pair as written.
-          file.WriteLine("<<GroupStart>>");
+          // must match this pair as written. The module's name goes before both, so the modules
+          // sharing one file keep their groups apart.
+          file.WriteLine(organizer + "<<GroupStart>>");
           WriteGroup(group);
-          file.WriteLine("<</GroupStop>>");
+          file.WriteLine(organizer + "<</GroupStop>>");
         }
       }
     }
@@ -181,15 +181,14 @@ namespace NotesManager3
 
     /// <summary>
     /// The prefix goes before both tags, e.g.
-    /// "MajorTask&lt;&lt;Done&gt;&gt;...MajorTask&lt;&lt;/Done&gt;&gt;"; the group block is written
-    /// without the prefix.
+    /// "MajorTask&lt;&lt;Done&gt;&gt;...MajorTask&lt;&lt;/Done&gt;&gt;", the group fields included.
     /// </summary>
     private void ExportOneTask(Task task, String addedPrefix)
     {
       // A missing task writes nothing, which lets a task without a major task leave out the whole
       // prefixed section.
       if (task == null) return; 
-      WriteGroup(task.Group);      
+      WriteGroup(task.Group, addedPrefix);      
       WriteToFile(addedPrefix + "<<Done>>", task.Done.ToString(), addedPrefix + "<</Done>>");
       WriteToFile(addedPrefix + "<<Information>>", task.Information, addedPrefix + "<</Information>>");
       WriteToFile(addedPrefix + "<<PriorityTask>>", TranslatorEnums.GetIndexPriorityTaskValue(task.PriorityTask).ToString(), addedPrefix + "<</PriorityTask>>"); 
@@ -226,7 +225,7 @@ namespace NotesManager3
     /// </summary>
     private void ExportOneContact(Contact contact, String addedPrefix)
     {
-      WriteGroup(contact.Group);
+      WriteGroup(contact.Group, addedPrefix);
       WriteToFile(addedPrefix + "<<Brithday>>", contact.Brithday.ToString(), addedPrefix + "<</Brithday>>");
       WriteToFile(addedPrefix + "<<City>>", contact.City, addedPrefix + "<</City>>");
       WriteToFile(addedPrefix + "<<Country>>", contact.Country, addedPrefix + "<</Country>>");

@@ -110,12 +110,12 @@ namespace NotesManager3
         /// Метод получения групп в виде текста из объекта заметки в строке
         /// <param name="organizer">Объект заметки в виде строки</param>
         /// </summary>
-        private Group GetGroup(string organizer)
+        private Group GetGroup(string organizer, string addedPrefix = "")
         {
-            // Every field is taken from the first occurrence of its tag in the string, so for an
-            // item containing several group blocks only the first is used. The colour is looked up
-            // by name with Color.FromName.
-            Group group = new Group(GetTextFromIndex(organizer, "<<NameGroup>>", "<</NameGroup>>"), Color.FromName(GetTextFromIndex(organizer, "<<ColorName>>", "<</ColorName>>")), GetTextFromIndex(organizer, "<<InformationGroup>>", "<</InformationGroup>>"), ControlTypes.CheckBool(GetTextFromIndex(organizer, "<<Special>>", "<</Special>>")));
+            // Every field is taken from the first occurrence of its tag in the string: an item's
+            // own group comes before the prefixed group of its major task or contractor. The
+            // colour is looked up by name with Color.FromName.
+            Group group = new Group(GetTextFromIndex(organizer, addedPrefix + "<<NameGroup>>", addedPrefix + "<</NameGroup>>"), Color.FromName(GetTextFromIndex(organizer, addedPrefix + "<<ColorName>>", addedPrefix + "<</ColorName>>")), GetTextFromIndex(organizer, addedPrefix + "<<InformationGroup>>", addedPrefix + "<</InformationGroup>>"), ControlTypes.CheckBool(GetTextFromIndex(organizer, addedPrefix + "<<Special>>", addedPrefix + "<</Special>>")));
             return group;
         }
 
@@ -127,8 +127,8 @@ namespace NotesManager3
         private bool ImportGroup(Organizer.NameOperationOrganizer organizer, string file)
         {
             bool isSideFromLoaded = false;
-            // Groups are collected from the whole file, not from within one item's block.
-            List<string> listGroup = GetOrganizerObjects(file, "<<GroupStart>>", "<</GroupStop>>");
+            // Only this module's group blocks are taken: their tags start with its name.
+            List<string> listGroup = GetOrganizerObjects(file, organizer + "<<GroupStart>>", organizer + "<</GroupStop>>");
             foreach (string GroupText in listGroup)
             {
                 // The flag is threaded through each call so that once any duplicate group is seen
@@ -341,8 +341,7 @@ namespace NotesManager3
 
         /// <summary>
         /// addedPrefix is put in front of every field tag, so one parser serves both the task
-        /// itself (empty prefix) and its major task ("MajorTask"). The group is read without the
-        /// prefix, so both get the same group.
+        /// itself (empty prefix) and its major task ("MajorTask"), the group included.
         /// </summary>
         private Task LoadOneTask(string task, string addedPrefix)
         {
@@ -351,7 +350,7 @@ namespace NotesManager3
             taskText.SetTask((Priority)(ControlTypes.CheckInt(GetTextFromIndex(task, addedPrefix + "<<PriorityTask>>", addedPrefix + "<</PriorityTask>>"))), ControlTypes.CheckInt(GetTextFromIndex(task, addedPrefix + "<<Done>>", addedPrefix + "<</Done>>")));
             taskText.SetTextAndTopic(new Article(GetTextFromIndex(task, addedPrefix + "<<Topic>>", addedPrefix + "<</Topic>>"), GetTextFromIndex(task, addedPrefix + "<<Text>>", addedPrefix + "<</Text>>")));
             taskText.SetInformation(GetTextFromIndex(task, addedPrefix + "<<Information>>", addedPrefix + "<</Information>>"));
-            taskText.SetGroup(GetGroup(task));
+            taskText.SetGroup(GetGroup(task, addedPrefix));
             return taskText;
         }
 
@@ -391,8 +390,7 @@ namespace NotesManager3
         }
 
         /// <summary>
-        /// The same prefix scheme as LoadOneTask lets costs embed a contractor contact. The group
-        /// is read without the prefix.
+        /// The same prefix scheme as LoadOneTask lets costs embed a contractor contact, the group included.
         /// </summary>
         private Contact LoadOneContact(string contact, string addedPrefix)
         {
@@ -408,7 +406,7 @@ namespace NotesManager3
             contactText.SetPersonalDates(new PersonalDates(new NameDayOrganizer(ControlTypes.CheckDate(GetTextFromIndex(contact, addedPrefix + "<<Brithday>>", addedPrefix + "<</Brithday>>"))), new NameDayOrganizer(ControlTypes.CheckDate(GetTextFromIndex(contact, addedPrefix + "<<NameDay>>", addedPrefix + "<</NameDay>>")))));
             contactText.SetPicture(ControlTypes.CheckImage(GetTextFromIndex(contact, addedPrefix + "<<Picture>>", addedPrefix + "<</Picture>>")));
             contactText.SetInformation(GetTextFromIndex(contact, addedPrefix + "<<Information>>", addedPrefix + "<</Information>>"));
-            contactText.SetGroup(GetGroup(contact));
+            contactText.SetGroup(GetGroup(contact, addedPrefix));
             return contactText;
         }
 

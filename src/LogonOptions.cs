@@ -1,4 +1,5 @@
 using System;
+using NotesManager3.ShowingInfo;
 
 namespace NotesManager3
 {

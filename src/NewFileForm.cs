@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
+using NotesManager3.ShowingInfo;
 namespace NotesManager3 {
     public class NewFileForm : BaseForm {
         #region fields & props

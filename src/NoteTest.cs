@@ -18,7 +18,7 @@ namespace NotesManager3 {
             note.SetTextAndTopic(new Article("topic", "text"));
             // Takes the first group of this organizer type, so at least one group must already
             // exist.
-            note.SetGroup(organizer.GetGroupOrganizer(typeOrganizer)[0]);
+            note.SetGroup((Group)organizer.GetGroupOrganizer(typeOrganizer)[0]);
             note.SetInformation("informacje");
             return note;
         }

@@ -6,7 +6,10 @@ namespace NotesManager3 {
 	using System.Windows.Forms;
 
 	internal class OperationFile {
-		private const string URLProgram = "http://updates.example/download---pobierz";
+		/// <summary>
+		/// Adres strony z numerem najnowszej wersji: ustawienie UpdateAddress w App.config.
+		/// </summary>
+		internal static readonly string URLProgram = System.Configuration.ConfigurationManager.AppSettings["UpdateAddress"] ?? "http://updates.example/download---pobierz";
 		private ControlOptions options;
 
 		public OperationFile(ControlOptions options) {

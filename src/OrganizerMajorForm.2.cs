@@ -100,7 +100,7 @@ namespace NotesManager3
                     AutoSizeItems();
                     return true;
                 case Keys.Control | Keys.Shift | Keys.W:
-                    this.ShowCurrency();
+                    this.ShowingCurrency();
                     return true;
                 case Keys.Control | Keys.Shift | Keys.P:
                     PrintDataItems();
@@ -955,6 +955,8 @@ namespace NotesManager3
                     return notice.GetCountNoticeTask();
                 case Organizer.NameOperationOrganizer.Week:
                     return notice.GetCountNoticeWeek();
+                case Organizer.NameOperationOrganizer.NameDay:
+                    return notice.GetCountNoticeNameDay();
                 // Organizer types with no notice counting, such as Album, return 0.
                 default:
                     return 0;

@@ -5,8 +5,6 @@ using System.Windows.Forms;
 namespace NotesManager3 {
  public partial class OrganizerMajorForm : SettingsSizeForm, UpdateData {
   #region Организационные переменные класса
-  /// <summary>Режим открытия формы редактирования информации элемента(обычный или выделение информации элемента)</summary>
-  public enum TypeOpen {Normal, Selected}; // Normal - обычный режим открытия окна, Selected - выделение информации
   #endregion
   #region Методы цвета ячеек и строк дата-гридов
   /// <summary>

@@ -319,7 +319,7 @@ namespace NotesManager3
 
         private void BasketData_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            SetSort(ref this.SortObjects, this.organizer, sender, e);
+            SetSort(ref this.SortObjectsBasket, this.basket, sender, e);
         }
 
         /// <summary>

@@ -108,15 +108,16 @@ public class Week : OrganizerGroup
             countTimeToTask = TimeSpan.Zero;
             // With no days chosen, the countdown stays at zero.
             if (days.Count == 0) return;
-            for (int count = 0; count < 6; count++)
+            for (int count = 0; count < 7; count++)
             {
                 if (days.IndexOf(date.DayOfWeek) != -1)
                 {
-                    countTimeToTask = time.Subtract(
+                    countTimeToTask += time.Subtract(
                         new TimeSpan(DateTime.Now.Hour, DateTime.Now.Minute, DateTime.Now.Second));
                     return;
                 }
                 countTimeToTask += new TimeSpan(24, 0, 0);
+                date = date.AddDays(1);
             }
         }
 

@@ -59,7 +59,8 @@ class XMLReaderCurrency
                 {
                         // Loads the document synchronously over the network, so the calling thread
                         // blocks until the download finishes.
-                        XMLDocument = XDocument.Load("http://nbp.pl/Kursy/xml/LastA.xml");
+                        // The address is the CurrencyAddress setting of App.config.
+                        XMLDocument = XDocument.Load(System.Configuration.ConfigurationManager.AppSettings["CurrencyAddress"] ?? "http://nbp.pl/Kursy/xml/LastA.xml");
                         GetCurrencyFromFile();
                 }
         }

@@ -4,6 +4,7 @@ using System.Xml.Linq;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
+using NotesManager3.ShowingInfo;
 
 namespace NotesManager3
 {
@@ -213,7 +214,7 @@ namespace NotesManager3
             newContact.SetDetailAddress(new DetailAddress(GetNode(contact, addedPrefix + "Street"), GetNode(contact, addedPrefix + "ZIP"), GetNode(contact, addedPrefix + "PlaceBrithday")));
             newContact.SetGeneralAddress(new GeneralAddress(GetNode(contact, addedPrefix + "Country"), GetNode(contact, addedPrefix + "SecondCountry"), GetNode(contact, addedPrefix + "Province"), GetNode(contact, addedPrefix + "City")));
             newContact.SetHomeNrAddress(new HomeNumberAddress(GetNode(contact, addedPrefix + "NrHome"), GetNode(contact, addedPrefix + "NrHouse")));
-            newContact.SetPersonalData(new PersonalData(GetNode(contact, addedPrefix + "Name"), GetNode(contact, addedPrefix + "SecondName"), GetNode(contact, addedPrefix + "Vorname"), GetNode(contact, addedPrefix + "Job"), (Sex)ControlTypes.CheckInt(GetNode(contact, "Sex")), GetNode(contact, addedPrefix + "Company")));
+            newContact.SetPersonalData(new PersonalData(GetNode(contact, addedPrefix + "Name"), GetNode(contact, addedPrefix + "SecondName"), GetNode(contact, addedPrefix + "Vorname"), GetNode(contact, addedPrefix + "Job"), (Sex)ControlTypes.CheckInt(GetNode(contact, addedPrefix + "Sex")), GetNode(contact, addedPrefix + "Company")));
             newContact.SetPhone(new Phone(GetNode(contact, addedPrefix + "StationaryPhone"), GetNode(contact, addedPrefix + "MobilePhone"), GetNode(contact, addedPrefix + "JobPhone"), GetNode(contact, addedPrefix + "Fax")));
             newContact.SetVirtualContact(new VirtualContact(GetNode(contact, addedPrefix + "Email"), GetNode(contact, addedPrefix + "GG"), GetNode(contact, addedPrefix + "WWW"), GetNode(contact, addedPrefix + "Skype")));
             newContact.SetPersonalDates(new PersonalDates(new NameDayOrganizer(ControlTypes.CheckDate(GetNode(contact, addedPrefix + "Brithday"))), new NameDayOrganizer(ControlTypes.CheckDate(GetNode(contact, addedPrefix + "NameDay")))));
@@ -498,6 +499,7 @@ namespace NotesManager3
             LoadNotice("NoticeOptionsWeek", "NoticeOptionWeek", ControlOptions.TypeOptions.Week);
             LoadNotice("NoticeOptionsCost", "NoticeOptionCost", ControlOptions.TypeOptions.Cost);
             LoadNotice("NoticeOptionsChronologyTask", "NoticeOptionChronologyTask", ControlOptions.TypeOptions.ChronologyTask);
+            LoadNotice("NoticeOptionsNameDay", "NoticeOptionNameDay", ControlOptions.TypeOptions.NameDay);
         }
         #endregion
 

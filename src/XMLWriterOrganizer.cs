@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Xml;
 
 using System.Diagnostics;
+using NotesManager3.ShowingInfo;
 
 namespace NotesManager3
 {
