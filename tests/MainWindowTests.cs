@@ -136,6 +136,20 @@ namespace NotesManager3.Tests
         }
 
         [Fact]
+        public void AutosaveAndTopMostShortcutsSwitchTheirOptions()
+        {
+            CreateNewFile("");
+            bool autosave = Options.GetAutoSaveOptions();
+            bool topMost = Options.GetIsTopMost();
+            MethodInfo processKey = typeof(HomeForm).GetMethod("ProcessCmdKey", BindingFlags.NonPublic | BindingFlags.Instance);
+            processKey.Invoke(home, new object[] { new Message(), Keys.A | Keys.Control });
+            processKey.Invoke(home, new object[] { new Message(), Keys.M | Keys.Control });
+            Assert.Equal(!autosave, Options.GetAutoSaveOptions());
+            Assert.Equal(!topMost, Options.GetIsTopMost());
+            Assert.Equal(!topMost, home.TopMost);
+        }
+
+        [Fact]
         public void BackupCopyHoldsTheSavedFile()
         {
             string path = CreateNewFile("");
