@@ -174,11 +174,11 @@ namespace NotesManager3
                 case (Keys.N | Keys.Control): OpenNewFile(); return true;
                 case (Keys.L | Keys.Control): LoadFile(); return true;
                 case (Keys.S | Keys.Control): SaveFile(); return true;
-                case (Keys.A | Keys.Control): AutoSaveStrip.PerformClick(); return true;
+                case (Keys.A | Keys.Control): AutoSaveStrip.Checked = !AutoSaveStrip.Checked; SetAutoSave(); return true;
                 case (Keys.B | Keys.Control): MakeBackup(); return true;
                 case (Keys.E | Keys.Control): ExportFile(); return true;
                 case (Keys.I | Keys.Control): ImportFile(); return true;
-                case (Keys.M | Keys.Control): TopMostStrip.PerformClick(); return true;
+                case (Keys.M | Keys.Control): TopMostStrip.Checked = !TopMostStrip.Checked; SetTopMost(); return true;
                 case (Keys.O | Keys.Control): ViewOptions(); return true;
                 case (Keys.P | Keys.Control): GetNotice(); return true;
                 case (Keys.H | Keys.Control): OpenInformation(); return true;
