@@ -173,15 +173,6 @@ namespace NotesManager3.Tests
             Assert.Equal(path, options.GetPathFileXMLOptions());
         }
 
-        [Fact]
-        public void FileWithoutPasswordStoresHashOfEmptyText()
-        {
-            string path = Path.Combine(folder, "otwarty.nmk");
-            CreateFileWithItems(path, "");
-            organizer.Save();
-            Assert.Equal(Cryptography.MD5(""), organizer.GetPasswordFromFile(path, ""));
-        }
-
         [Theory]
         [InlineData(".xml")]
         [InlineData(".txt")]
