@@ -26,6 +26,11 @@ namespace NotesManager3
         /// </summary>
         private const int MinWidthForm = 260;
 
+        /// <summary>
+        /// Komunikat Windows zamykający okno.
+        /// </summary>
+        private const int WM_CLOSE = 0x0010;
+
         #endregion
 
         #region Konstruktory
@@ -100,6 +105,18 @@ namespace NotesManager3
             if (!this.Visible)
                 this.Show();
             this.Refresh();
+        }
+
+        /// <summary>
+        /// Mono pomija WM_CLOSE okna niemodalnego, gdy aktywne jest inne okno modalne (np. okno opcji,
+        /// które zapisuje ustawienia w FormClosing), i okno oczekiwania zostawałoby wtedy na ekranie.
+        /// Niezamknięte okno oczekiwania jest więc zwalniane tutaj.
+        /// </summary>
+        protected override void WndProc(ref Message m)
+        {
+            base.WndProc(ref m);
+            if (m.Msg == WM_CLOSE && !this.Modal && !this.IsDisposed)
+                this.Dispose();
         }
 
         /// <summary>
