@@ -103,7 +103,14 @@ namespace NotesManager3
 
         public void CloseCard(Note note)
         {
-            int index = this.GetIndexCardNote(note);
+            this.CloseCard(this.GetIndexCardNote(note), note);
+        }
+
+        /// <summary>
+        /// Closes the card at index (-1: none) and marks the given note as having no open card.
+        /// </summary>
+        private void CloseCard(int index, Note note)
+        {
             if (index >= 0)
             {
                 this.yellowCards[index].Close();
@@ -151,10 +158,7 @@ namespace NotesManager3
             if (index >= 0)
             {
                 if (!note.CreateForm && note.IsOpenCard)
-                {
-                    this.yellowCards[index].Close();
-                    note.SetIsOpenCard(false);
-                }
+                    this.CloseCard(index, note);
                 else
                     this.yellowCards[index].UpdateData(note);
             }
