@@ -14,30 +14,12 @@ namespace NotesManager3.Tests
     /// Okna albumu, finansów i dni tygodnia (AlbumForm, CostForm, CostOperationForm, WeekForm) oraz reguły,
     /// na których stoją: następny termin płatności cyklicznej i odliczanie do innego dnia tygodnia.
     /// </summary>
-    public class AlbumCostWeekFormTests : IDisposable
+    public class AlbumCostWeekFormTests : ModuleWindowTests, IDisposable
     {
-        private readonly ControlOptions options = new ControlOptions();
-        private readonly ControlBasket basket;
-        private readonly ControlOrganizer organizer;
-
-        public AlbumCostWeekFormTests()
-        {
-            basket = new ControlBasket(options);
-            organizer = new ControlOrganizer(options, basket);
-            // Bez pytań o potwierdzenie: usuwanie nie otwiera okna modalnego.
-            options.SetQuestionDeletedItem(false, false);
-            options.SetAutomaticOptions(false);
-        }
-
         public void Dispose()
         {
             foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f is CurrencyForm || f is WeekViewForm).ToList())
                 form.Close();
-        }
-
-        private Group SpecialGroup(Organizer.NameOperationOrganizer type)
-        {
-            return (Group)organizer.GetGroupOrganizer(type)[organizer.GetSpecialGroupIndex(type)];
         }
 
         private Album NewAlbum(string topic)
@@ -71,17 +53,6 @@ namespace NotesManager3.Tests
             week.SetGroup(SpecialGroup(Organizer.NameOperationOrganizer.Week));
             week.SetInformation("");
             return week;
-        }
-
-        private static DataGridView Grid(Form form, string name)
-        {
-            return (DataGridView)form.Controls.Find(name, true).Single();
-        }
-
-        private static string[] Column(DataGridView grid, string property)
-        {
-            DataGridViewColumn column = grid.Columns.Cast<DataGridViewColumn>().First(c => c.DataPropertyName == property);
-            return grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[column.Index].Value)).ToArray();
         }
 
         private static void Call(Form form, string method, params object[] args)

@@ -21,12 +21,21 @@ namespace NotesManager3.Tests
         public const int Port = 18765;
         private Process process;
 
+        /// <summary>Folder stubs/ repozytorium, szukany w górę od folderu testów.</summary>
+        public static string StubsFolder
+        {
+            get
+            {
+                string root = AppDomain.CurrentDomain.BaseDirectory;
+                while (!Directory.Exists(Path.Combine(root, "stubs")))
+                    root = Path.GetDirectoryName(root);
+                return Path.Combine(root, "stubs");
+            }
+        }
+
         public StandInServer(string folder)
         {
-            string root = AppDomain.CurrentDomain.BaseDirectory;
-            while (!Directory.Exists(Path.Combine(root, "stubs")))
-                root = Path.GetDirectoryName(root);
-            process = Process.Start(new ProcessStartInfo("bash", "\"" + Path.Combine(root, "stubs", "serve") + "\" " + Port + " \"" + folder + "\"")
+            process = Process.Start(new ProcessStartInfo("bash", "\"" + Path.Combine(StubsFolder, "serve") + "\" " + Port + " \"" + folder + "\"")
             {
                 UseShellExecute = false,
                 RedirectStandardError = true,
@@ -207,10 +216,7 @@ namespace NotesManager3.Tests
             Thread.CurrentThread.CurrentCulture = new CultureInfo("pl-PL");
             try
             {
-                string root = AppDomain.CurrentDomain.BaseDirectory;
-                while (!Directory.Exists(Path.Combine(root, "stubs")))
-                    root = Path.GetDirectoryName(root);
-                using (new StandInServer(Path.Combine(root, "stubs", "www")))
+                using (new StandInServer(Path.Combine(StandInServer.StubsFolder, "www")))
                     Organizer.DownloadCurrency();
             }
             finally

@@ -10,26 +10,8 @@ namespace NotesManager3.Tests
     /// Podstawa okien modułów (OrganizerMajorForm) na oknach SafePassForm i CurrencyForm:
     /// siatki po wczytaniu, usuwanie do kosza przez przycisk paska, sortowanie kosza.
     /// </summary>
-    public class ModuleCoreTests
+    public class ModuleCoreTests : ModuleWindowTests
     {
-        private readonly ControlOptions options = new ControlOptions();
-        private readonly ControlBasket basket;
-        private readonly ControlOrganizer organizer;
-
-        public ModuleCoreTests()
-        {
-            basket = new ControlBasket(options);
-            organizer = new ControlOrganizer(options, basket);
-            // Bez pytań o potwierdzenie: usuwanie nie otwiera okna modalnego.
-            options.SetQuestionDeletedItem(false, false);
-            options.SetAutomaticOptions(false);
-        }
-
-        private Group SpecialGroup(Organizer.NameOperationOrganizer type)
-        {
-            return (Group)organizer.GetGroupOrganizer(type)[organizer.GetSpecialGroupIndex(type)];
-        }
-
         private SafePassword AddPassword(string login, string password)
         {
             SafePassword item = new SafePassword();
@@ -39,17 +21,6 @@ namespace NotesManager3.Tests
             item.SetInformation("");
             organizer.AddElement(Organizer.NameOperationOrganizer.SafePassword, item);
             return item;
-        }
-
-        private static DataGridView Grid(Form form, string name)
-        {
-            return (DataGridView)form.Controls.Find(name, true).Single();
-        }
-
-        private static string[] Column(DataGridView grid, string property)
-        {
-            DataGridViewColumn column = grid.Columns.Cast<DataGridViewColumn>().First(c => c.DataPropertyName == property);
-            return grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[column.Index].Value)).ToArray();
         }
 
         /// <summary>

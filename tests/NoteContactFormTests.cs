@@ -10,26 +10,8 @@ namespace NotesManager3.Tests
     /// Okna notatek i kontaktów (NoteForm, ContactsForm) oraz reguły, na których stoją:
     /// karteczki notatek i imieniny kontaktów w module imienin.
     /// </summary>
-    public class NoteContactFormTests
+    public class NoteContactFormTests : ModuleWindowTests
     {
-        private readonly ControlOptions options = new ControlOptions();
-        private readonly ControlBasket basket;
-        private readonly ControlOrganizer organizer;
-
-        public NoteContactFormTests()
-        {
-            basket = new ControlBasket(options);
-            organizer = new ControlOrganizer(options, basket);
-            // Bez pytań o potwierdzenie: usuwanie nie otwiera okna modalnego.
-            options.SetQuestionDeletedItem(false, false);
-            options.SetAutomaticOptions(false);
-        }
-
-        private Group SpecialGroup(Organizer.NameOperationOrganizer type)
-        {
-            return (Group)organizer.GetGroupOrganizer(type)[organizer.GetSpecialGroupIndex(type)];
-        }
-
         private Note NewNote(string topic, bool card)
         {
             Note note = new Note();
@@ -49,17 +31,6 @@ namespace NotesManager3.Tests
             contact.SetGroup(SpecialGroup(Organizer.NameOperationOrganizer.Contact));
             contact.SetInformation("");
             return contact;
-        }
-
-        private static DataGridView Grid(Form form, string name)
-        {
-            return (DataGridView)form.Controls.Find(name, true).Single();
-        }
-
-        private static string[] Column(DataGridView grid, string property)
-        {
-            DataGridViewColumn column = grid.Columns.Cast<DataGridViewColumn>().First(c => c.DataPropertyName == property);
-            return grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[column.Index].Value)).ToArray();
         }
 
         private static void Call(Form form, string method)

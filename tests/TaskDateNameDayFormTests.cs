@@ -10,22 +10,9 @@ namespace NotesManager3.Tests
     /// Okna modułów zadań, rocznic i imienin (TaskForm, AnniversaryForm, NameDayForm)
     /// oraz wybór zadania nadrzędnego.
     /// </summary>
-    public class TaskDateNameDayFormTests
+    public class TaskDateNameDayFormTests : ModuleWindowTests
     {
         private const BindingFlags Hidden = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
-
-        private readonly ControlOptions options = new ControlOptions();
-        private readonly ControlBasket basket;
-        private readonly ControlOrganizer organizer;
-
-        public TaskDateNameDayFormTests()
-        {
-            basket = new ControlBasket(options);
-            organizer = new ControlOrganizer(options, basket);
-            // Usuwanie bez pytania (pytanie otworzyłoby okno modalne).
-            options.SetAutomaticOptions(false);
-            options.SetQuestionDeletedItem(false, false);
-        }
 
         private static T Field<T>(object form, string name)
         {
