@@ -727,9 +727,6 @@ namespace NotesManager3
         /// <param name="visible">Informacja, jak ma zostać ustawiona widoczność wiersza.</param>
         private void VisibleRowsData(DataGridView grid, int index, bool visible)
         {
-            // The current cell is cleared first because DataGridView does not allow the row that
-            // holds the current cell to be hidden.
-            grid.CurrentCell = null;
             grid.Rows[index].Visible = visible;
         }
 
@@ -767,6 +764,18 @@ namespace NotesManager3
             // The wait window is closed only after the loop. An exception inside the loop leaves
             // it to the caller's error handling.
             ShowMessage.ShowWait("Trwa filtrowanie danych...");
+            // A bound grid cannot hide the row at its binding's current position, and clearing the
+            // current cell does not move that position. So the first row that stays visible becomes
+            // the current one before the others are hidden.
+            for (int i = 0; i < grid.Rows.Count; i++)
+            {
+                if (groups[index].Special || grid.Rows[i].Cells[nameColumn].Value.ToString() == groups[index].Name)
+                {
+                    VisibleRowsData(grid, i, true);
+                    grid.CurrentCell = grid.Rows[i].Cells[nameColumn];
+                    break;
+                }
+            }
 
             for (int i = 0; i < grid.Rows.Count; i++)
             {

@@ -79,6 +79,36 @@ namespace NotesManager3.Tests
         }
 
         [Fact]
+        public void GroupFilterShowsOnlyThatGroupWhenTheCurrentRowIsOutsideIt()
+        {
+            Group home = new Group("Dom", System.Drawing.Color.Blue, "");
+            organizer.AddElement(Organizer.NameOperationOrganizer.Note, home);
+            Note pharmacy = NewNote("Apteka", false);
+            pharmacy.SetGroup(home);
+            organizer.AddElement(Organizer.NameOperationOrganizer.Note, pharmacy);
+            organizer.AddElement(Organizer.NameOperationOrganizer.Note, NewNote("Zakupy", false));
+            NoteForm form = new NoteForm(organizer, options, basket, OrganizerMajorForm.TypeOpen.Normal);
+            try
+            {
+                form.Show();
+                Application.DoEvents();
+                DataGridView items = Grid(form, "ItemData");
+                items.CurrentCell = items.Rows[Array.IndexOf(Column(items, "Topic"), "Zakupy")].Cells[0];
+                ToolStripComboBox filter = (ToolStripComboBox)((ToolStrip)form.Controls.Find("MainMenu", true).Single()).Items["FilterGroupBox"];
+
+                System.Collections.Generic.List<string> errors = ModalDialogs.Answer(DialogResult.OK, () => filter.SelectedIndex = filter.Items.IndexOf(home));
+
+                Assert.Empty(errors);
+                Assert.Equal(new[] { "Apteka" }, Column(items, "Topic").Where((topic, i) => items.Rows[i].Visible));
+            }
+            finally
+            {
+                form.Close();
+                form.Dispose();
+            }
+        }
+
+        [Fact]
         public void ContactsFormShowsContactsAndDeletedContactGoesToBasket()
         {
             ContactsForm form = new ContactsForm(organizer, options, basket, OrganizerMajorForm.TypeOpen.Normal);
