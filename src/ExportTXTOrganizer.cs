@@ -9,8 +9,8 @@ namespace NotesManager3
 {
   /// <summary>
   /// Writes each organizer list as a tagged text block,
-  /// "&lt;&lt;Tag&gt;&gt;value&lt;&lt;/Tag&gt;&gt;" on one line per field, appending to the target
-  /// file so several exports can share one file.
+  /// "&lt;&lt;Tag&gt;&gt;value&lt;&lt;/Tag&gt;&gt;" on one line per field. The first write of an
+  /// instance starts the file anew; the later ones (export of all modules) add to it.
   /// </summary>
   class ExportTXTOrganizer : OrganizerForFile, ExportData
   {
@@ -19,6 +19,11 @@ namespace NotesManager3
     /// exports must never run at once on the same instance.
     /// </summary>
     private StreamWriter file;
+
+    /// <summary>
+    /// Informacja, czy ten eksport już zapisał do pliku.
+    /// </summary>
+    private bool isFileStarted;
 
     public ExportTXTOrganizer(ControlOrganizer organizer, ControlBasket basket, ControlOptions options)
       : base(organizer, basket, options)
@@ -31,6 +36,16 @@ namespace NotesManager3
     private void WriteToFile(String start, String text, String stop)
     {
       file.WriteLine(start + text + stop);
+    }
+
+    /// <summary>
+    /// Otwiera plik eksportu: pierwszy zapis tworzy go od nowa, kolejne dopisują do jego końca.
+    /// </summary>
+    private StreamWriter OpenFile(String pathfile)
+    {
+      StreamWriter writer = isFileStarted ? File.AppendText(pathfile) : File.CreateText(pathfile);
+      isFileStarted = true;
+      return writer;
     }
 
     private void WriteGroup(InformationOrganizer organizer, String addedPrefix = "")
@@ -63,16 +78,14 @@ namespace NotesManager3
 
     public void ExportGroups(Organizer.NameOperationOrganizer typeOrganizer, String pathfile)
     {
-      // AppendText creates the file when it does not exist and otherwise adds to its end, so
-      // repeated exports accumulate.
-      file = File.AppendText(pathfile);
+      file = OpenFile(pathfile);
       ExportGroupIems(typeOrganizer, selectedDefaultGroup);
       file.Close();
     }
 
     public void ExportNotes(String pathfile, Group selectedGroup, List<Note> listItems)
     {
-      file = File.AppendText(pathfile);
+      file = OpenFile(pathfile);
       // The groups of this organizer are written ahead of the items, so a reader meets group
       // blocks before the items that name them.
       ExportGroupIems(Organizer.NameOperationOrganizer.Note, selectedGroup);
@@ -107,7 +120,7 @@ namespace NotesManager3
 
     public void ExportCosts(String pathfile, Group selectedGroup, List<Cost> listItems)
     {
-      file = File.AppendText(pathfile);
+      file = OpenFile(pathfile);
       ExportGroupIems(Organizer.NameOperationOrganizer.Cost, selectedGroup);
       foreach (Cost cost in listItems)
       {
@@ -139,7 +152,7 @@ namespace NotesManager3
 
     public void ExportSafePasswords(String pathfile, Group selectedGroup, List<SafePassword> listItems)
     {
-      file = File.AppendText(pathfile);
+      file = OpenFile(pathfile);
       ExportGroupIems(Organizer.NameOperationOrganizer.SafePassword, selectedGroup);
       foreach (SafePassword safePassword in listItems)
       {
@@ -161,7 +174,7 @@ namespace NotesManager3
 
     public void ExportDates(String pathfile, Group selectedGroup, List<Date> listItems)
     {
-      file = File.AppendText(pathfile);
+      file = OpenFile(pathfile);
       ExportGroupIems(Organizer.NameOperationOrganizer.Date, selectedGroup);
       foreach (Date date in listItems)
       {
@@ -203,7 +216,7 @@ namespace NotesManager3
 
     public void ExportTasks(String pathfile, Group selectedGroup, List<Task> listItems)
     {
-      file = File.AppendText(pathfile);
+      file = OpenFile(pathfile);
       ExportGroupIems(Organizer.NameOperationOrganizer.Task, selectedGroup);
       foreach (Task task in listItems)
       {
@@ -258,7 +271,7 @@ namespace NotesManager3
 
     public void ExportContacts(String pathfile, Group selectedGroup, List<Contact> listItems)
     {
-      file = File.AppendText(pathfile);
+      file = OpenFile(pathfile);
       ExportGroupIems(Organizer.NameOperationOrganizer.Contact, selectedGroup);
       foreach (Contact contact in listItems)
       {
@@ -274,7 +287,7 @@ namespace NotesManager3
 
     public void ExportWeeks(String pathfile, Group selectedGroup, List<Week> listItems)
     {
-      file = File.AppendText(pathfile);
+      file = OpenFile(pathfile);
       ExportGroupIems(Organizer.NameOperationOrganizer.Week, selectedGroup);
       foreach (Week week in listItems)
       {
@@ -304,7 +317,7 @@ namespace NotesManager3
 
     public void ExportAlbums(String pathfile, Group selectedGroup, List<Album> listItems)
     {
-      file = File.AppendText(pathfile);
+      file = OpenFile(pathfile);
       ExportGroupIems(Organizer.NameOperationOrganizer.Album, selectedGroup);
       foreach (Album album in listItems)
       {
@@ -325,7 +338,7 @@ namespace NotesManager3
 
     public void ExportCurrencys(String pathfile, Group selectedGroup, List<Currency> listItems)
     {
-      file = File.AppendText(pathfile);
+      file = OpenFile(pathfile);
       ExportGroupIems(Organizer.NameOperationOrganizer.Currency, selectedGroup);
       foreach (Currency currency in listItems)
       {
@@ -347,7 +360,7 @@ namespace NotesManager3
 
     public void ExportNameDays(String pathfile, Group selectedGroup, List<NameDay> listItems)
     {
-      file = File.AppendText(pathfile);
+      file = OpenFile(pathfile);
       ExportGroupIems(Organizer.NameOperationOrganizer.NameDay, selectedGroup);
       foreach (NameDay nameDay in listItems)
       {

@@ -209,6 +209,24 @@ namespace NotesManager3.Tests
         }
 
         [Fact]
+        public void TxtExportOverAnExistingFileWritesItAnew()
+        {
+            CreateFileWithItems(Path.Combine(folder, "dane.nmk"), "");
+            string path = Path.Combine(folder, "notatki.txt");
+            // Drugi eksport do tego samego pliku (po "tak" na pytanie o nadpisanie) zastępuje pierwszy.
+            for (int i = 0; i < 2; i++)
+                organizer.Export(Organizer.NameOperationOrganizer.Note, new ExportTXTOrganizer(organizer, basket, options), path,
+                    SpecialOf(Organizer.NameOperationOrganizer.Note), organizer.GetItemOrganizer(Organizer.NameOperationOrganizer.Note));
+
+            organizer.ClearAll();
+            List<string> warnings = ModalDialogs.Answer(System.Windows.Forms.DialogResult.OK, () =>
+                organizer.Import(Organizer.NameOperationOrganizer.Note, new ImportTXTOrganizer(organizer, basket, options), true, path));
+
+            Assert.Empty(warnings);
+            Assert.Equal("Zakupy", organizer.GetItemOrganizer(Organizer.NameOperationOrganizer.Note).Cast<Note>().Single().Topic);
+        }
+
+        [Fact]
         public void TxtExportOfOneGroupWritesOnlyThatGroup()
         {
             CreateFileWithItems(Path.Combine(folder, "dane.nmk"), "");
