@@ -76,6 +76,10 @@ namespace NotesManager3
             this.nameGroupDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.informationDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.contactBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.SendGGButton = new System.Windows.Forms.ToolStripButton();
+            this.SendSkypeButton = new System.Windows.Forms.ToolStripButton();
+            this.SendGGPopup = new System.Windows.Forms.ToolStripMenuItem();
+            this.SendSkypePopup = new System.Windows.Forms.ToolStripMenuItem();
             this.BasketData = new System.Windows.Forms.DataGridView();
             this.dataGridViewTextBoxColumn1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.dataGridViewTextBoxColumn2 = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -761,6 +765,40 @@ namespace NotesManager3
             this.dataGridViewTextBoxColumn32.Name = "dataGridViewTextBoxColumn32";
             this.dataGridViewTextBoxColumn32.ReadOnly = true;
             // 
+            // SendGGButton
+            // 
+            this.SendGGButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
+            this.SendGGButton.Name = "SendGGButton";
+            this.SendGGButton.Size = new System.Drawing.Size(121, 19);
+            this.SendGGButton.Text = "Napisz przez GG";
+            this.SendGGButton.Click += new System.EventHandler(this.SendGGButton_Click);
+            this.MainMenu.Items.Insert(this.MainMenu.Items.IndexOfKey("SendVisitButton") + 1, this.SendGGButton);
+            // 
+            // SendSkypeButton
+            // 
+            this.SendSkypeButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
+            this.SendSkypeButton.Name = "SendSkypeButton";
+            this.SendSkypeButton.Size = new System.Drawing.Size(121, 19);
+            this.SendSkypeButton.Text = "Zadzwoń przez Skype";
+            this.SendSkypeButton.Click += new System.EventHandler(this.SendSkypeButton_Click);
+            this.MainMenu.Items.Insert(this.MainMenu.Items.IndexOfKey("SendGGButton") + 1, this.SendSkypeButton);
+            // 
+            // SendGGPopup
+            // 
+            this.SendGGPopup.Name = "SendGGPopup";
+            this.SendGGPopup.Size = new System.Drawing.Size(230, 22);
+            this.SendGGPopup.Text = "Napisz przez GG";
+            this.SendGGPopup.Click += new System.EventHandler(this.SendGGButton_Click);
+            this.MenuItem.Items.Insert(this.MenuItem.Items.IndexOfKey("SendVisitPopup") + 1, this.SendGGPopup);
+            // 
+            // SendSkypePopup
+            // 
+            this.SendSkypePopup.Name = "SendSkypePopup";
+            this.SendSkypePopup.Size = new System.Drawing.Size(230, 22);
+            this.SendSkypePopup.Text = "Zadzwoń przez Skype";
+            this.SendSkypePopup.Click += new System.EventHandler(this.SendSkypeButton_Click);
+            this.MenuItem.Items.Insert(this.MenuItem.Items.IndexOfKey("SendGGPopup") + 1, this.SendSkypePopup);
+            // 
             // ContactsForm
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
@@ -848,5 +886,9 @@ namespace NotesManager3
         private System.Windows.Forms.DataGridViewTextBoxColumn companyDataGridViewTextBoxColumn;
         private System.Windows.Forms.DataGridViewTextBoxColumn nameGroupDataGridViewTextBoxColumn;
         private System.Windows.Forms.DataGridViewTextBoxColumn informationDataGridViewTextBoxColumn;
+        private System.Windows.Forms.ToolStripButton SendGGButton;
+        private System.Windows.Forms.ToolStripButton SendSkypeButton;
+        private System.Windows.Forms.ToolStripMenuItem SendGGPopup;
+        private System.Windows.Forms.ToolStripMenuItem SendSkypePopup;
     }
 }

@@ -78,17 +78,53 @@ namespace NotesManager3
         {
             try
             {
-                List<InformationOrganizer> contacts = this.organizer.GetItemOrganizer(this.typeOrganizer);
-                int index = FunctionHelp.GetSelectedIndex(this.ItemData);
-
-                if (IsGoodIndex(index, contacts)) ((Contact)contacts[index]).SendMailVisiting();
-                else ShowMessage.ShowDialogWarning("Nie wybrano elementu", "Nie wybrano żadnego elementu."
-                    + Environment.NewLine + "Proszę zaznaczyć element z listy, a następnie spróbować ponownie.");
+                SendToSelectedContact(contact => contact.SendMailVisiting());
             }
             catch
             {
                 ShowWarningNoProgramMail();
             }
+        }
+
+        /// <summary>
+        /// Metoda wywołująca akcję dla wybranego kontaktu, a bez wybranego kontaktu ostrzegająca
+        /// </summary>
+        /// <param name="send">Akcja wywoływana dla kontaktu</param>
+        private void SendToSelectedContact(Action<Contact> send)
+        {
+            List<InformationOrganizer> contacts = this.organizer.GetItemOrganizer(this.typeOrganizer);
+            int index = FunctionHelp.GetSelectedIndex(this.ItemData);
+
+            if (IsGoodIndex(index, contacts)) send((Contact)contacts[index]);
+            else ShowMessage.ShowDialogWarning("Nie wybrano elementu", "Nie wybrano żadnego elementu."
+                + Environment.NewLine + "Proszę zaznaczyć element z listy, a następnie spróbować ponownie.");
+        }
+
+        /// <summary>
+        /// Metoda uruchamiająca komunikator (GG lub Skype) dla wybranego kontaktu
+        /// </summary>
+        /// <param name="send">Wywołanie komunikatora kontaktu</param>
+        private void SendMessenger(Action<Contact> send)
+        {
+            try
+            {
+                SendToSelectedContact(send);
+            }
+            catch (Exception ex)
+            {
+                ShowMessage.ShowDialogError("Nie można uruchomić komunikatora", "Wystąpił błąd podczas uruchamiania komunikatora."
+                    + Environment.NewLine + "Powód: " + ex.Message, ex);
+            }
+        }
+
+        private void SendGGButton_Click(object sender, EventArgs e)
+        {
+            SendMessenger(contact => contact.SendGG());
+        }
+
+        private void SendSkypeButton_Click(object sender, EventArgs e)
+        {
+            SendMessenger(contact => contact.SendSkype());
         }
 
         protected override void AutoSizeItems()

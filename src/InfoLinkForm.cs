@@ -22,8 +22,15 @@ namespace NotesManager3
 
         private void DownloadLink_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            this.DownloadLink.LinkVisited = true;
-            ControlInterface.GoToWWW(OperationFile.URLProgram);
+            try
+            {
+                this.DownloadLink.LinkVisited = true;
+                ControlInterface.GoToWWW(OperationFile.URLProgram);
+            }
+            catch (Exception ex)
+            {
+                ShowMessage.ShowDialogError("Nie można otworzyć strony internetowej", "Wystąpił błąd podczas otwierania strony internetowej." + Environment.NewLine + "Powód: " + ex.Message, ex);
+            }
         }
 
         #endregion

@@ -137,6 +137,34 @@ namespace NotesManager3.Tests
         }
 
         [Fact]
+        public void ContactsFormGGAndSkypeButtonsActOnTheSelectedContact()
+        {
+            organizer.AddElement(Organizer.NameOperationOrganizer.Contact, NewContact("Jan", new DateTime(2000, 6, 24)));
+            ContactsForm form = new ContactsForm(organizer, options, basket, OrganizerMajorForm.TypeOpen.Normal);
+            try
+            {
+                form.Show();
+                Application.DoEvents();
+                ToolStrip menu = (ToolStrip)form.Controls.Find("MainMenu", true).Single();
+                DataGridView items = Grid(form, "ItemData");
+
+                items.ClearSelection();
+                string warning = ModalDialogs.Answer(DialogResult.OK, () => menu.Items["SendGGButton"].PerformClick()).Single();
+                Assert.StartsWith("Nie wybrano elementu", warning);
+
+                Select(items, "Name", "Jan");
+                // Komunikator uruchamia pulpit; gdy się nie da (tu, pod Mono), program pokazuje błąd i działa dalej.
+                foreach (string seen in ModalDialogs.Answer(DialogResult.OK, () => menu.Items["SendSkypeButton"].PerformClick()))
+                    Assert.StartsWith("Nie można uruchomić komunikatora", seen);
+            }
+            finally
+            {
+                form.Close();
+                form.Dispose();
+            }
+        }
+
+        [Fact]
         public void ContactsFormInPickerModeHandsBackTheChosenContact()
         {
             Contact jan = NewContact("Jan", new DateTime(2000, 6, 24));
