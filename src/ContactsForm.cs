@@ -40,6 +40,9 @@ namespace NotesManager3
             // Wysyłanie maila i wizytówki
             ShowSendMail();
             ShowSendVisitMail();
+            // Przy wyborze kontaktu komunikatory są wyłączone, jak wysyłanie maila i wizytówki
+            SendGGButton.Enabled = typeOpen != TypeOpen.Selected;
+            SendSkypeButton.Enabled = typeOpen != TypeOpen.Selected;
 
             // Powiadomienia o urodzinach i imieninach
             ShowInfoNotice();
