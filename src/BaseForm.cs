@@ -115,12 +115,12 @@ namespace NotesManager3
         }
 
         /// <summary>
-        /// True means the key press should be rejected: only when editing is allowed and the
+        /// True means the key press should be rejected: when editing is blocked or the
         /// character is not a digit.
         /// </summary>
         protected bool KeyPressControlOnlyNumber(Control text, char c)
         {
-            return !this.KeyPressControl(text) && !ControlInterface.IsNumber(c);
+            return this.KeyPressControl(text) || !ControlInterface.IsNumber(c);
         }
 
         /// <summary>
