@@ -48,7 +48,7 @@ namespace NotesManager3
             {
                 // A special target group stands for all groups, so every item in the bin is
                 // checked.
-                if (groupTarget.Name != organizerGroup.NameGroup || groupTarget.Special)
+                if (groupTarget.Name == organizerGroup.NameGroup || groupTarget.Special)
                 {
                     if (!this.IsGroupInOrganizer(organizer, organizerGroup.Group))
                         return false;
