@@ -24,10 +24,13 @@ namespace NotesManager3
 
         if (options.GetAutoSaveOptions())
         {
-          options.SetChange(false);
           String pathfile = options.GetPathFileXMLOptions();
-          // An empty path skips writing, though the change flag has already been cleared.
-          if (pathfile != "") xmlWriter.SaveOrganizer(pathfile);
+          // An empty path skips writing and leaves the change flag set.
+          if (pathfile != "")
+          {
+            xmlWriter.SaveOrganizer(pathfile);
+            options.SetChange(false);
+          }
         }
       }
       catch (Exception error)
