@@ -41,7 +41,7 @@ public class Currency : OrganizerGroup
         /// </summary>
         public override bool Equals(object obj)
         {
-                if (this.GetType() == obj.GetType())
+                if (obj != null && this.GetType() == obj.GetType())
                 {
                         Currency tmpobj = (Currency)obj;
 
@@ -74,7 +74,13 @@ public class Currency : OrganizerGroup
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = nameAndCode == null ? 0 : nameAndCode.GetHashCode();
+                hash = hash * 31 + exChange.GetHashCode();
+                hash = hash * 31 + converter.GetHashCode();
+                return hash;
+            }
         }
 
 }
