@@ -55,9 +55,8 @@ namespace NotesManager3
         /// </summary>
         public override int GetHashCode()
         {
-            // This keeps the reference-based hash, so two ranges that are equal can still hash
-            // differently and may not match in hash-based collections.
-            return base.GetHashCode();
+            // The hash is built from the start and stop dates, so equal ranges hash alike.
+            return Start.GetHashCode() ^ (Stop.GetHashCode() * 397);
         }
 
         /// <summary>
