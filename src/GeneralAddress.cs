@@ -25,11 +25,19 @@ namespace NotesManager3
                 return false;
         }
         /// <summary>
-        /// Uses the reference hash, so it doesn't agree with Equals for hashed collections.
+        /// Combines the hashes of the four strings, so it agrees with Equals for hashed collections.
         /// </summary>
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (country == null ? 0 : country.GetHashCode());
+                hash = hash * 31 + (secondCountry == null ? 0 : secondCountry.GetHashCode());
+                hash = hash * 31 + (province == null ? 0 : province.GetHashCode());
+                hash = hash * 31 + (city == null ? 0 : city.GetHashCode());
+                return hash;
+            }
         }
 
         private string country = "";
