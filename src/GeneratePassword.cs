@@ -59,6 +59,7 @@ namespace NotesManager3
         public string Generate(string UsingString, int length)
         {
             string S = "";
+            if (UsingString.Length == 0) return S;
             // Characters are drawn independently, so repeats can occur. A character listed twice
             // in UsingString is picked twice as often. A length of zero or less returns "".
             for (int i = 0; i < length; i++)
