@@ -670,6 +670,7 @@ namespace NotesManager3
          * Data edycji: 2012-12-16. */
         private void HomeForm_FormClosing(object sender, FormClosingEventArgs e)
         {
+            if (e.CloseReason != CloseReason.UserClosing) return;
             MinimizeOrOpenProgram();
             e.Cancel = true;
         }
@@ -1028,10 +1029,16 @@ namespace NotesManager3
             if (ImportDialog.ShowDialog() == DialogResult.OK)
             {
                 Boolean isAutoSave = FunctionHelp.GetISsAutoSaveAndSetFalseAutoSave(this.options);
-                this.ImportData(ShowMessage.ShowDialogQuestionYesNo("Importowanie danych", "Czy zachować bieżące dane w modułach?") == DialogResult.No);
-                this.options.SetAutoSave(isAutoSave);
-                this.UpdateData();
-                ShowMessage.CloseForm();
+                try
+                {
+                    this.ImportData(ShowMessage.ShowDialogQuestionYesNo("Importowanie danych", "Czy zachować bieżące dane w modułach?") == DialogResult.No);
+                }
+                finally
+                {
+                    this.options.SetAutoSave(isAutoSave);
+                    this.UpdateData();
+                    ShowMessage.CloseForm();
+                }
             }
         }
         /* Metoda służy do importu danych.
