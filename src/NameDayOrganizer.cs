@@ -7,7 +7,7 @@ namespace NotesManager3
         private DateTime date = DateTime.Today;
         private string nameDay = string.Empty;
 
-        public NameDayOrganizer() { }
+        public NameDayOrganizer() { SetNameDay(); }
         public NameDayOrganizer(DateTime date) { SetDate(date); }
         public void SetDate(DateTime date) { this.date = date; SetNameDay(); }
 
@@ -31,7 +31,7 @@ namespace NotesManager3
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return date.Date.GetHashCode();
         }
     }
 }
