@@ -801,7 +801,7 @@ namespace NotesManager3
 			if (!organizer.IsExistsGroupInOrganizerFromRevert(typeOrganizer, groupTarget))
 			{
 				//question przywracanie wielu grup i pomijanie
-				bool added = options.GetQuestionRevertedGroupItem();
+				bool added = !options.GetQuestionRevertedGroupItem();
 				if (!added || options.GetAutomaticQuestion()) added = ShowMessage.ShowDialogQuestionYesNo("Wykryto brakujące grupy", "Wykryto elementy przydzielone do nieistniejących grup." + Environment.NewLine + "Czy dodać grupy automatycznie?") == DialogResult.Yes;
 				return added;
 			}
@@ -1133,7 +1133,7 @@ namespace NotesManager3
 			Group target = (Group)organizer.GetGroupOrganizer(typeOrganizer)[indexGroup];
 			bool checkedDuplicate = true;
 			//przywracanie grupy, kontrahentów i zadań
-			if (this.RevertGroupOfGroup(target) || this.RevertContractorOfGroup(target) || this.RevertMajorTaskOfGroup(target) || this.RevertSubTaskOfGroup(target)) checkedDuplicate = false;
+			if (this.RevertGroupOfGroup(target) | this.RevertContractorOfGroup(target) | this.RevertMajorTaskOfGroup(target) | this.RevertSubTaskOfGroup(target)) checkedDuplicate = false;
 
 			// ReturnItemOfGroup returning false is read as "some items stayed in the basket as
 			// duplicates". The warning is shown only when no dependency was recreated beforehand.
