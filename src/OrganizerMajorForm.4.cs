@@ -424,14 +424,14 @@ namespace NotesManager3
             // nothing is restored.
             if (IsGoodIndex(index, listObjects))
             {
-                // The uniqueness check runs only on the branch that shows the question, and only
-                // if the user answers Yes, because && short-circuits. When the confirmation option
-                // is off and automatic questions are off, returnedData stays true and no
-                // uniqueness check is made here. The element then goes straight on to
+                // The uniqueness check runs whether or not the question is shown, and only if
+                // the element is to be restored, because && short-circuits. When the confirmation
+                // option is off and automatic questions are off, returnedData stays true and the
+                // uniqueness check alone decides whether the element goes on to
                 // RevertDataAndChecked.
                 bool returnedData = !options.GetQuestionRevertedItem();
-                if (!returnedData || options.GetAutomaticQuestion()) returnedData = ShowMessage.ShowDialogQuestionYesNo("Przywracanie danych", "Czy na pewno chcesz przywrócić wybrany element?") == DialogResult.Yes && CheckPosibleRevertData(listObjects, index);
-                if (returnedData)
+                if (!returnedData || options.GetAutomaticQuestion()) returnedData = ShowMessage.ShowDialogQuestionYesNo("Przywracanie danych", "Czy na pewno chcesz przywrócić wybrany element?") == DialogResult.Yes;
+                if (returnedData && CheckPosibleRevertData(listObjects, index))
                 {
                     RevertDataAndChecked(listObjects, organizer, index, listObjects[index], typeOrganizer, gridItems, ObjectsItems);
                 }
@@ -882,7 +882,7 @@ namespace NotesManager3
         /// <returns>Informacja czy prawidłowo kliknięto wymaganą kolumnę.</returns>
         protected bool ClickSpecialColumn(DataGridView grid, DataGridViewCellMouseEventArgs e, string nameColumn)
         {
-            if (!IsGoodIndex(e.RowIndex, grid)) return false;
+            if (!IsGoodIndex(e.RowIndex, grid) || e.ColumnIndex < 0) return false;
             // The header row is rejected before the column name is compared.
             return (grid.Columns[e.ColumnIndex].Name == nameColumn);
         }
@@ -1568,14 +1568,19 @@ namespace NotesManager3
                 if (ImportDialog.ShowDialog() == DialogResult.OK)
                 {
                     // The helper returns the current autosave value and turns autosave off for the
-                    // duration of the import. The value is put back two lines below.
+                    // duration of the import. The value is put back in the finally block below.
                     bool autoSave = FunctionHelp.GetISsAutoSaveAndSetFalseAutoSave(options);
-                    // The question asks whether to keep the current data, so answering No means
-                    // the old data is deleted before importing.
-                    ImportData(ShowMessage.ShowDialogQuestionYesNo("Importowanie danych", "Czy zachować bieżące dane w tym module?") == DialogResult.No);
-                    // On an exception this line is skipped, and autosave is left as the helper set
-                    // it.
-                    options.SetAutoSave(autoSave);
+                    try
+                    {
+                        // The question asks whether to keep the current data, so answering No means
+                        // the old data is deleted before importing.
+                        ImportData(ShowMessage.ShowDialogQuestionYesNo("Importowanie danych", "Czy zachować bieżące dane w tym module?") == DialogResult.No);
+                    }
+                    finally
+                    {
+                        // This runs on an exception too, so autosave is always put back.
+                        options.SetAutoSave(autoSave);
+                    }
                     // Observers are notified only after the import finishes and autosave is
                     // restored, so they refresh once with the final data.
                     organizer.UpdateObservator();
@@ -1598,9 +1603,15 @@ namespace NotesManager3
                 if (ImportDialog.ShowDialog() == DialogResult.OK)
                 {
                     bool autoSave = FunctionHelp.GetISsAutoSaveAndSetFalseAutoSave(options);
-                    // Unlike the item import, no observer update follows the group import here.
-                    ImportGroup(ShowMessage.ShowDialogQuestionYesNo("Importowanie danych", "Czy zachować bieżące dane w tym module?") == DialogResult.No);
-                    options.SetAutoSave(autoSave);
+                    try
+                    {
+                        // Unlike the item import, no observer update follows the group import here.
+                        ImportGroup(ShowMessage.ShowDialogQuestionYesNo("Importowanie danych", "Czy zachować bieżące dane w tym module?") == DialogResult.No);
+                    }
+                    finally
+                    {
+                        options.SetAutoSave(autoSave);
+                    }
                     ShowMessage.CloseForm();
                 }
             }
