@@ -68,7 +68,7 @@ namespace NotesManager3
         }
         /// <summary>Pobiera HashCode klasy.</summary>
         /// <returns>Numer skrótu.</returns>
-        public override int GetHashCode() { return base.GetHashCode(); }
+        public override int GetHashCode() { unchecked { return (agePerson * 397 + dayToBrithday) * 397 + dayToNameDay; } }
 
         /// <summary>Pobiera datę urodzin.</summary>
         public DateTime Brithday { get { return brithday.Date; } }
