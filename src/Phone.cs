@@ -75,7 +75,15 @@ namespace NotesManager3
         /// <returns>Kod dla typu.</returns>
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (stationary == null ? 0 : stationary.GetHashCode());
+                hash = hash * 31 + (mobile == null ? 0 : mobile.GetHashCode());
+                hash = hash * 31 + (jobPhone == null ? 0 : jobPhone.GetHashCode());
+                hash = hash * 31 + (fax == null ? 0 : fax.GetHashCode());
+                return hash;
+            }
         }
 
         #region Get
