@@ -862,7 +862,7 @@ namespace NotesManager3
             try
             {
                 // Clicks on headers arrive with RowIndex -1 and are ignored here.
-                if (!IsGoodIndex(e.RowIndex, grid)) return;
+                if (!IsGoodIndex(e.RowIndex, grid) || e.ColumnIndex < 0) return;
                 // Only the right button selects the cell, so a context menu acts on the row under
                 // the mouse and not on the previous selection.
                 if (e.Button == MouseButtons.Right) grid.Rows[e.RowIndex].Cells[e.ColumnIndex].Selected = true;
