@@ -31,7 +31,7 @@ namespace NotesManager3
         /// <returns>True w przypadku identyczności obydwu klas.</returns>
         public override bool Equals(object obj)
         {
-            if (this.GetType() == obj.GetType())
+            if (obj != null && this.GetType() == obj.GetType())
             {
                 Album another = (Album)obj;
 
@@ -47,7 +47,7 @@ namespace NotesManager3
         /// <returns>Numer skrótu.</returns>
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return description.GetHashCode();
         }
 
         #endregion

@@ -31,7 +31,7 @@ namespace NotesManager3 {
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return topic == null ? 0 : topic.GetHashCode();
         }
 
         //methods

@@ -15,7 +15,7 @@ namespace NotesManager3
 
         public override bool Equals(object obj)
         {
-            if (GetType() == obj.GetType())
+            if (obj != null && GetType() == obj.GetType())
             {
                 Authentication a = (Authentication)obj;
 
@@ -27,7 +27,7 @@ namespace NotesManager3
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return login == null ? 0 : login.GetHashCode();
         }
 
         /// <summary>Pobiera login.</summary>

@@ -19,7 +19,7 @@ namespace NotesManager3
 
         public override bool Equals(object obj)
         {
-            if (this.GetType() == obj.GetType())
+            if (obj != null && this.GetType() == obj.GetType())
             {
                 Contact another = (Contact)obj;
                 return (homeNumber.Equals(another.homeNumber) &&
@@ -37,7 +37,7 @@ namespace NotesManager3
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return personalData.GetHashCode();
         }
 
         #region Get

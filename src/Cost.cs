@@ -33,7 +33,7 @@ namespace NotesManager3
         /// </summary>
         public override bool Equals(object obj)
         {
-            if (this.GetType() == obj.GetType())
+            if (obj != null && this.GetType() == obj.GetType())
             {
                 return this.description.Equals(((Cost)obj).description) &&
                         this.cash.Equals(((Cost)obj).cash) &&
@@ -47,7 +47,7 @@ namespace NotesManager3
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return description.GetHashCode();
         }
         #endregion
 

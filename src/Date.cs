@@ -33,7 +33,7 @@ namespace NotesManager3
         /// <returns>True w przypadku identyczności obydwu klas.</returns>
         public override bool Equals(object obj)
         {
-            if (this.GetType() == obj.GetType())
+            if (obj != null && this.GetType() == obj.GetType())
             {
                 Date another = (Date)obj;
 
@@ -50,7 +50,7 @@ namespace NotesManager3
         /// <returns>Numer skrótu.</returns>
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return name == null ? 0 : name.GetHashCode();
         }
 
         #endregion

@@ -14,7 +14,7 @@ namespace NotesManager3
         public override bool Equals(object obj)
         {
             // Throws on null obj, the same as GeneralAddress.Equals.
-            if (GetType() == obj.GetType())
+            if (obj != null && GetType() == obj.GetType())
             {
                 DetailAddress d = (DetailAddress)obj;
 
@@ -30,7 +30,7 @@ namespace NotesManager3
         /// </summary>
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return street == null ? 0 : street.GetHashCode();
         }
 
         private string street = "", zip = "", placeBrithday = "";

@@ -13,8 +13,7 @@ namespace NotesManager3
 
         public override bool Equals(object obj)
         {
-            // A null obj throws here instead of returning false.
-            if (GetType() == obj.GetType())
+            if (obj != null && GetType() == obj.GetType())
             {
                 GeneralAddress g = (GeneralAddress)obj;
 

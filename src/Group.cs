@@ -38,7 +38,7 @@ namespace NotesManager3
         public override bool Equals(object obj)
         {
             // Exact type match, so an instance of a subclass never equals a plain Group.
-            if (this.GetType() == obj.GetType())
+            if (obj != null && this.GetType() == obj.GetType())
             {
                 Group master = (Group)obj;
 
@@ -53,7 +53,7 @@ namespace NotesManager3
         }
         /// <summary>Pobiera HashCode klasy.</summary>
         /// <returns>Numer skrótu.</returns>
-        public override int GetHashCode() { return base.GetHashCode(); }
+        public override int GetHashCode() { return name == null ? 0 : name.GetHashCode(); }
 
         /// <summary>Ustawia wartości grupy.</summary>
         public void SetGroup(string name, Color color, string info)

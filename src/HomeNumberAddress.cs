@@ -16,7 +16,7 @@ namespace NotesManager3
 
         public override bool Equals(object obj)
         {
-            if (GetType() == obj.GetType())
+            if (obj != null && GetType() == obj.GetType())
             {
                 HomeNumberAddress h = (HomeNumberAddress)obj;
 
@@ -28,7 +28,7 @@ namespace NotesManager3
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return nrHome == null ? 0 : nrHome.GetHashCode();
         }
 
         /// <summary>Pobiera numer domu.</summary>

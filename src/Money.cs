@@ -42,7 +42,7 @@ namespace NotesManager3
         /// <returns>True w przypadku identyczności obydwu klas.</returns>
         public override bool Equals(object obj)
         {
-            if (this.GetType() == obj.GetType())
+            if (obj != null && this.GetType() == obj.GetType())
             {
                 Money another = (Money)obj;
 
@@ -58,7 +58,7 @@ namespace NotesManager3
         /// <returns>Numer skrótu.</returns>
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return moneyGold.GetHashCode();
         }
 
         #endregion

@@ -11,7 +11,7 @@ namespace NotesManager3
 
         public override bool Equals(object obj)
         {
-            if (GetType() == obj.GetType())
+            if (obj != null && GetType() == obj.GetType())
             {
                 NameDay nameDay = (NameDay)obj;
 
@@ -27,7 +27,7 @@ namespace NotesManager3
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return name == null ? 0 : name.GetHashCode();
         }
 
         private string name = String.Empty;

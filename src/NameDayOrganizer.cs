@@ -21,7 +21,7 @@ namespace NotesManager3
 
         public override bool Equals(object obj)
         {
-            if (this.GetType() == obj.GetType())
+            if (obj != null && this.GetType() == obj.GetType())
             {
                 NameDayOrganizer another = (NameDayOrganizer)obj;
                 return (date.Year == another.Date.Year && date.Month == another.Date.Month && date.Day == another.Date.Day);

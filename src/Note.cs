@@ -14,11 +14,11 @@ namespace NotesManager3
         }
 
         /// <summary>
-        /// Throws on a null argument, because obj.GetType() is called before any null check.
+        /// A null argument gives false.
         /// </summary>
         public override bool Equals(object obj)
         {
-            if (this.GetType() == obj.GetType())
+            if (obj != null && this.GetType() == obj.GetType())
             {
                 Note n = (Note)obj;
 
@@ -34,12 +34,11 @@ namespace NotesManager3
         }
 
         /// <summary>
-        /// Uses the reference hash, so two notes that are Equals can hash differently and won't
-        /// match as dictionary or set keys.
+        /// The hash comes from the description, so notes that are Equals hash alike.
         /// </summary>
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return description == null ? 0 : description.GetHashCode();
         }
 
 

@@ -20,7 +20,7 @@ namespace NotesManager3
 
         public override bool Equals(object obj)
         {
-            if (GetType() == obj.GetType())
+            if (obj != null && GetType() == obj.GetType())
             {
                 PersonalData p = (PersonalData)obj;
 
@@ -33,7 +33,7 @@ namespace NotesManager3
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return name == null ? 0 : name.GetHashCode();
         }
 
         /// <summary>Pobiera imię.</summary>

@@ -52,7 +52,7 @@ namespace NotesManager3
         /// <returns>True w przypadku identyczności obydwu klas.</returns>
         public override bool Equals(object obj)
         {
-            if (this.GetType() == obj.GetType())
+            if (obj != null && this.GetType() == obj.GetType())
             {
                 PersonalDates master = (PersonalDates)obj;
 

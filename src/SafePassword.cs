@@ -18,7 +18,7 @@ namespace NotesManager3
         /// </summary>
         public override bool Equals(object obj)
         {
-            if (this.GetType() == obj.GetType())
+            if (obj != null && this.GetType() == obj.GetType())
             {
                 return this.authorization.Equals(((SafePassword)obj).authorization) &&
                         this.dataOnWWW.Equals(((SafePassword)obj).dataOnWWW) &&
@@ -29,12 +29,11 @@ namespace NotesManager3
         }
 
         /// <summary>
-        /// Equals compares contents but the hash comes from the base type, so equal entries can
-        /// hash differently.
+        /// The hash comes from the login data, so entries that are Equals hash alike.
         /// </summary>
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return authorization == null ? 0 : authorization.GetHashCode();
         }
         #endregion
         #region Właściwości

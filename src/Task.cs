@@ -26,7 +26,7 @@ namespace NotesManager3
 
         public override bool Equals(object obj)
         {
-            if (this.GetType() == obj.GetType())
+            if (obj != null && this.GetType() == obj.GetType())
             {
                 Task helpTask = (Task)obj;
 
@@ -39,7 +39,7 @@ namespace NotesManager3
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return description.GetHashCode();
         }
 
         public int Done

@@ -18,7 +18,7 @@ namespace NotesManager3
 
         public override bool Equals(object obj)
         {
-            if (GetType() == obj.GetType())
+            if (obj != null && GetType() == obj.GetType())
             {
                 VirtualContact v = (VirtualContact)obj;
 
@@ -30,7 +30,7 @@ namespace NotesManager3
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return email == null ? 0 : email.GetHashCode();
         }
 
         /// <summary>Pobiera adres e-mail.</summary>

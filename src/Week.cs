@@ -69,7 +69,7 @@ public class Week : OrganizerGroup
 
         public override bool Equals(object obj)
         {
-                if (this.GetType() == obj.GetType())
+                if (obj != null && this.GetType() == obj.GetType())
                 {
                         Week tmpobj = (Week)obj;
 
@@ -123,7 +123,7 @@ public class Week : OrganizerGroup
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return task.GetHashCode();
         }
 
         /// <summary>
