@@ -18,6 +18,7 @@ namespace NotesManager3.Tests
             Assert.Equal(40, password.Length);
             Assert.All(password, c => Assert.Contains(c, kit));
             Assert.Equal("", gen.Generate(kit, 0));
+            Assert.Equal("", gen.Generate("", 8));
         }
 
         [Fact]

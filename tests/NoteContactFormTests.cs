@@ -79,6 +79,35 @@ namespace NotesManager3.Tests
         }
 
         [Fact]
+        public void RestoreWithoutQuestionKeepsInTheBasketANoteThatIsAlreadyInTheModule()
+        {
+            options.SetQuestionRevertedItem(false, false);
+            NoteForm form = new NoteForm(organizer, options, basket, OrganizerMajorForm.TypeOpen.Normal);
+            try
+            {
+                form.Show();
+                organizer.AddElement(Organizer.NameOperationOrganizer.Note, NewNote("Zakupy", false));
+                form.UpdateData();
+                Select(Grid(form, "ItemData"), "Topic", "Zakupy");
+                Call(form, "DeleteElement");
+                organizer.AddElement(Organizer.NameOperationOrganizer.Note, NewNote("Zakupy", false));
+                form.UpdateData();
+
+                Select(Grid(form, "BasketData"), "Topic", "Zakupy");
+                var seen = ModalDialogs.Answer(DialogResult.OK, () => Call(form, "RevertItem"));
+
+                Assert.Contains(seen, s => s.Contains("taki wpis istnieje już w tym module"));
+                Assert.Equal(new[] { "Zakupy" }, Column(Grid(form, "ItemData"), "Topic"));
+                Assert.Equal(new[] { "Zakupy" }, Column(Grid(form, "BasketData"), "Topic"));
+            }
+            finally
+            {
+                form.Close();
+                form.Dispose();
+            }
+        }
+
+        [Fact]
         public void GroupFilterShowsOnlyThatGroupWhenTheCurrentRowIsOutsideIt()
         {
             Group home = new Group("Dom", System.Drawing.Color.Blue, "");
