@@ -1396,12 +1396,9 @@ public void SortEditDateCurrency()
         }
 
        
-        /// <summary>
-        /// Index 8 is NameOperationOrganizer.Currency. The enum order must keep that true.
-        /// </summary>
         public void ClearCurrency()
         {
-            OperationOrganizer[8].ClearAll();
+            OperationOrganizer[(int)NameOperationOrganizer.Currency].ClearAll();
         }
 
         /// <summary>
