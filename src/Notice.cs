@@ -31,7 +31,7 @@ namespace NotesManager3
         /// </summary>
         private void GetCompleteTask(List<Task> Tasks, Task OneTask, DateTime StartOrStopTask)
         {
-            if (IsNoticeTrue(GetTimeSub(GetGoodAcceptDate(StartOrStopTask), true), ControlOptions.TypeOptions.Task))
+            if (IsNoticeTrue(GetTimeSub(StartOrStopTask, true), ControlOptions.TypeOptions.Task))
             {
                 Tasks.Add(OneTask);
             }
@@ -52,9 +52,10 @@ namespace NotesManager3
         }
 
         /// <summary>
-        /// Shifts a past date to the current year and keeps its month and time of day. The day is
-        /// clamped to that month's length, so 29 February 2016 becomes 28 February in a non-leap
-        /// current year. Dates in the current or a later year are left as they are.
+        /// Shifts a yearly date to its next occurrence, in the current year or, once that has
+        /// passed, the next one, and keeps its month and time of day. The day is clamped to that
+        /// month's length, so 29 February 2016 becomes 28 February in a non-leap year. Dates in a
+        /// later year are left as they are.
         /// </summary>
         private DateTime GetGoodAcceptDate(DateTime date)
         {
@@ -294,7 +295,7 @@ namespace NotesManager3
             TimeSpan timeTemp;
             foreach (Cost item in controlOrganizer.GetItemOrganizer(Organizer.NameOperationOrganizer.Cost))
             {
-                timeTemp = GetTimeSub(GetGoodAcceptDate(item.DateCost), false);
+                timeTemp = GetTimeSub(item.DateCost, false);
                 if (IsNoticeTrue(timeTemp, ControlOptions.TypeOptions.Cost))
                     listCost.Add(item);
             }
@@ -404,14 +405,16 @@ namespace NotesManager3
 
         /// <summary>
         /// A year earlier than the current one is moved forward by the difference in years. For
-        /// 1990 in 2024 that adds 34 and gives 2024. Current or future years pass through
-        /// unchanged.
+        /// 1990 in 2024 that adds 34 and gives 2024. When the day and month have already passed
+        /// in the current year, the next year is given. Future years pass through unchanged.
         /// </summary>
         private int GetYearForSpecialDate(DateTime date)
         {
-            return date.Year < DateTime.Now.Year ?
+            int year = date.Year < DateTime.Now.Year ?
                 date.AddYears(GetNumberToAddedYear(date)).Year :
                 date.Year;
+            return year == DateTime.Now.Year && date.AddYears(year - date.Year).Date < DateTime.Today ?
+                year + 1 : year;
         }
 
         private List<NameDay> GetNameDayNotice()

@@ -180,6 +180,29 @@ namespace NotesManager3.Tests
             date.SetGroup((Group)Organizer.GetGroupOrganizer(NotesManager3.Organizer.NameOperationOrganizer.Date)[0]);
             Organizer.AddElement(NotesManager3.Organizer.NameOperationOrganizer.Date, date);
             Assert.Contains("Zbliża się rocznica: Rocznica ślubu odbędzie się za: 3 dni.", (string)Call(home, "GetNoticeText", false));
+
+            // Rocznica, która w tym roku już minęła, wypada w następnym roku; zadanie i wpłata
+            // z zeszłego roku nie wracają w tym roku.
+            Options.SetNoticeOptions(ControlOptions.TypeOptions.Date, new NoticeOptions(new TimeSpan(366, 0, 0, 0), "", true));
+            Date passed = new Date();
+            passed.SetDate("Rocznica poznania", new NameDayOrganizer(DateTime.Today.AddDays(-1).AddYears(-5)), true);
+            passed.SetGroup(date.Group);
+            Organizer.AddElement(NotesManager3.Organizer.NameOperationOrganizer.Date, passed);
+            NameDayOrganizer lastYear = new NameDayOrganizer(DateTime.Today.AddDays(2).AddYears(-1));
+            Task task = new Task();
+            task.SetTextAndTopic(new Article("Malowanie", "kuchnia"));
+            task.SetDateRange(new DateRange(lastYear, lastYear));
+            task.SetGroup((Group)Organizer.GetGroupOrganizer(NotesManager3.Organizer.NameOperationOrganizer.Task)[0]);
+            Organizer.AddElement(NotesManager3.Organizer.NameOperationOrganizer.Task, task);
+            Cost cost = new Cost();
+            cost.SetDescription(new Article("Czynsz", "mieszkanie"));
+            cost.SetCash(new Money(100, lastYear, TimeSpan.Zero, false));
+            cost.SetGroup((Group)Organizer.GetGroupOrganizer(NotesManager3.Organizer.NameOperationOrganizer.Cost)[0]);
+            Organizer.AddElement(NotesManager3.Organizer.NameOperationOrganizer.Cost, cost);
+            string text = (string)Call(home, "GetNoticeText", false);
+            Assert.Contains("Zbliża się rocznica: Rocznica poznania", text);
+            Assert.DoesNotContain("Malowanie", text);
+            Assert.DoesNotContain("Czynsz", text);
         }
 
         private string WriteVersionPage(string version)
